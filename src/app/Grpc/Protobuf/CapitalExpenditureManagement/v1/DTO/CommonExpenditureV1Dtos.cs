@@ -174,8 +174,43 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
   public sealed partial class AdvancedCapexEvaluationCaseResDto : pb::IMessage<AdvancedCapexEvaluationCaseResDto>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<AdvancedCapexEvaluationCaseResDto> _parser = new pb::MessageParser<AdvancedCapexEvaluationCaseResDto>(() => new AdvancedCapexEvaluationCaseResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<AdvancedCapexEvaluationCaseResDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureV1DtosReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AdvancedCapexEvaluationCaseResDto() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AdvancedCapexEvaluationCaseResDto(AdvancedCapexEvaluationCaseResDto other) : this() {
+      label_ = other.label_;
+      color_ = other.color_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AdvancedCapexEvaluationCaseResDto Clone() {
+      return new AdvancedCapexEvaluationCaseResDto(this);
+    }
+
     /// <summary>Field number for the "label" field.</summary>
     public const int LabelFieldNumber = 1;
+    private string label_ = "";
     /// <summary>
     ///情景名称（如基准、方案A、最佳情况）
     /// </summary>
@@ -189,6 +224,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "color" field.</summary>
     public const int ColorFieldNumber = 2;
+    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto color_ = global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Valid")]
     public global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto Color {
@@ -197,6 +233,119 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
         color_ = value;
       }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as AdvancedCapexEvaluationCaseResDto);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(AdvancedCapexEvaluationCaseResDto other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Label != other.Label) return false;
+      if (Color != other.Color) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Label.Length != 0) hash ^= Label.GetHashCode();
+      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) hash ^= Color.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Label.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Label);
+      }
+      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) Color);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (Label.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Label);
+      }
+      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Color);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(AdvancedCapexEvaluationCaseResDto other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Label.Length != 0) {
+        Label = other.Label;
+      }
+      if (other.Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) {
+        Color = other.Color;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            Label = input.ReadString();
+            break;
+          }
+          case 16: {
+            Color = (global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    }
+
   }
   /// <summary>
   ///影响领域评估请求DTO
@@ -205,8 +354,43 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
   public sealed partial class ImpactAreaAssessmentReqDto : pb::IMessage<ImpactAreaAssessmentReqDto>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<ImpactAreaAssessmentReqDto> _parser = new pb::MessageParser<ImpactAreaAssessmentReqDto>(() => new ImpactAreaAssessmentReqDto());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<ImpactAreaAssessmentReqDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureV1DtosReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ImpactAreaAssessmentReqDto() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ImpactAreaAssessmentReqDto(ImpactAreaAssessmentReqDto other) : this() {
+      id_ = other.id_;
+      impactLevel_ = other.impactLevel_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ImpactAreaAssessmentReqDto Clone() {
+      return new ImpactAreaAssessmentReqDto(this);
+    }
+
     /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
+    private string id_ = "";
     /// <summary>
     ///影响领域ID
     /// </summary>
@@ -219,6 +403,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "impactLevel" field.</summary>
     public const int ImpactLevelFieldNumber = 2;
+    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.ImpactAssessmentLevelProto impactLevel_ = global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.ImpactAssessmentLevelProto.Unset;
     /// <summary>
     ///影响等级（0=Unset,1=Low,2=Medium,3=High）
     /// </summary>
@@ -229,6 +414,119 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
         impactLevel_ = value;
       }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as ImpactAreaAssessmentReqDto);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(ImpactAreaAssessmentReqDto other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Id != other.Id) return false;
+      if (ImpactLevel != other.ImpactLevel) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Id.Length != 0) hash ^= Id.GetHashCode();
+      if (ImpactLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.ImpactAssessmentLevelProto.Unset) hash ^= ImpactLevel.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Id.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Id);
+      }
+      if (ImpactLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.ImpactAssessmentLevelProto.Unset) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) ImpactLevel);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (Id.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+      }
+      if (ImpactLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.ImpactAssessmentLevelProto.Unset) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ImpactLevel);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(ImpactAreaAssessmentReqDto other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Id.Length != 0) {
+        Id = other.Id;
+      }
+      if (other.ImpactLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.ImpactAssessmentLevelProto.Unset) {
+        ImpactLevel = other.ImpactLevel;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            Id = input.ReadString();
+            break;
+          }
+          case 16: {
+            ImpactLevel = (global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.ImpactAssessmentLevelProto) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    }
+
   }
   /// <summary>
   ///财务评估行结果DTO
@@ -237,8 +535,47 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
   public sealed partial class FinancialEvaluationLineResDto : pb::IMessage<FinancialEvaluationLineResDto>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<FinancialEvaluationLineResDto> _parser = new pb::MessageParser<FinancialEvaluationLineResDto>(() => new FinancialEvaluationLineResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<FinancialEvaluationLineResDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureV1DtosReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public FinancialEvaluationLineResDto() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public FinancialEvaluationLineResDto(FinancialEvaluationLineResDto other) : this() {
+      indicatorId_ = other.indicatorId_;
+      indicatorName_ = other.indicatorName_;
+      actualValue_ = other.actualValue_;
+      benchmarkMinimum_ = other.benchmarkMinimum_;
+      benchmarkMaximum_ = other.benchmarkMaximum_;
+      color_ = other.color_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public FinancialEvaluationLineResDto Clone() {
+      return new FinancialEvaluationLineResDto(this);
+    }
+
     /// <summary>Field number for the "indicatorId" field.</summary>
     public const int IndicatorIdFieldNumber = 1;
+    private string indicatorId_ = "";
     /// <summary>
     ///财务指标ID
     /// </summary>
@@ -251,6 +588,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "indicatorName" field.</summary>
     public const int IndicatorNameFieldNumber = 2;
+    private string indicatorName_ = "";
     /// <summary>
     ///指标名称
     /// </summary>
@@ -264,6 +602,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "actualValue" field.</summary>
     public const int ActualValueFieldNumber = 3;
+    private string actualValue_ = "";
     /// <summary>
     ///实际值
     /// </summary>
@@ -336,6 +675,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "color" field.</summary>
     public const int ColorFieldNumber = 6;
+    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto color_ = global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Valid")]
     public global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto Color {
@@ -344,6 +684,183 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
         color_ = value;
       }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as FinancialEvaluationLineResDto);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(FinancialEvaluationLineResDto other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (IndicatorId != other.IndicatorId) return false;
+      if (IndicatorName != other.IndicatorName) return false;
+      if (ActualValue != other.ActualValue) return false;
+      if (BenchmarkMinimum != other.BenchmarkMinimum) return false;
+      if (BenchmarkMaximum != other.BenchmarkMaximum) return false;
+      if (Color != other.Color) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (IndicatorId.Length != 0) hash ^= IndicatorId.GetHashCode();
+      if (IndicatorName.Length != 0) hash ^= IndicatorName.GetHashCode();
+      if (ActualValue.Length != 0) hash ^= ActualValue.GetHashCode();
+      if (HasBenchmarkMinimum) hash ^= BenchmarkMinimum.GetHashCode();
+      if (HasBenchmarkMaximum) hash ^= BenchmarkMaximum.GetHashCode();
+      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) hash ^= Color.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (IndicatorId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(IndicatorId);
+      }
+      if (IndicatorName.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(IndicatorName);
+      }
+      if (ActualValue.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteString(ActualValue);
+      }
+      if (HasBenchmarkMinimum) {
+        output.WriteRawTag(34);
+        output.WriteString(BenchmarkMinimum);
+      }
+      if (HasBenchmarkMaximum) {
+        output.WriteRawTag(42);
+        output.WriteString(BenchmarkMaximum);
+      }
+      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) {
+        output.WriteRawTag(48);
+        output.WriteEnum((int) Color);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (IndicatorId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(IndicatorId);
+      }
+      if (IndicatorName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(IndicatorName);
+      }
+      if (ActualValue.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ActualValue);
+      }
+      if (HasBenchmarkMinimum) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(BenchmarkMinimum);
+      }
+      if (HasBenchmarkMaximum) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(BenchmarkMaximum);
+      }
+      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Color);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(FinancialEvaluationLineResDto other) {
+      if (other == null) {
+        return;
+      }
+      if (other.IndicatorId.Length != 0) {
+        IndicatorId = other.IndicatorId;
+      }
+      if (other.IndicatorName.Length != 0) {
+        IndicatorName = other.IndicatorName;
+      }
+      if (other.ActualValue.Length != 0) {
+        ActualValue = other.ActualValue;
+      }
+      if (other.HasBenchmarkMinimum) {
+        BenchmarkMinimum = other.BenchmarkMinimum;
+      }
+      if (other.HasBenchmarkMaximum) {
+        BenchmarkMaximum = other.BenchmarkMaximum;
+      }
+      if (other.Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) {
+        Color = other.Color;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            IndicatorId = input.ReadString();
+            break;
+          }
+          case 18: {
+            IndicatorName = input.ReadString();
+            break;
+          }
+          case 26: {
+            ActualValue = input.ReadString();
+            break;
+          }
+          case 34: {
+            BenchmarkMinimum = input.ReadString();
+            break;
+          }
+          case 42: {
+            BenchmarkMaximum = input.ReadString();
+            break;
+          }
+          case 48: {
+            Color = (global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    }
+
   }
   /// <summary>
   ///影响领域评估结果DTO
@@ -352,8 +869,45 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
   public sealed partial class ImpactAreaEvaluationResDto : pb::IMessage<ImpactAreaEvaluationResDto>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<ImpactAreaEvaluationResDto> _parser = new pb::MessageParser<ImpactAreaEvaluationResDto>(() => new ImpactAreaEvaluationResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<ImpactAreaEvaluationResDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureV1DtosReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ImpactAreaEvaluationResDto() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ImpactAreaEvaluationResDto(ImpactAreaEvaluationResDto other) : this() {
+      id_ = other.id_;
+      name_ = other.name_;
+      impactLevel_ = other.impactLevel_;
+      color_ = other.color_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ImpactAreaEvaluationResDto Clone() {
+      return new ImpactAreaEvaluationResDto(this);
+    }
+
     /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
+    private string id_ = "";
     /// <summary>
     ///影响领域ID
     /// </summary>
@@ -366,6 +920,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 2;
+    private string name_ = "";
     /// <summary>
     ///影响领域名称
     /// </summary>
@@ -378,6 +933,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "impactLevel" field.</summary>
     public const int ImpactLevelFieldNumber = 3;
+    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.ImpactAssessmentLevelProto impactLevel_ = global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.ImpactAssessmentLevelProto.Unset;
     /// <summary>
     ///影响等级（0=Unset,1=Low,2=Medium,3=High）
     /// </summary>
@@ -390,6 +946,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "color" field.</summary>
     public const int ColorFieldNumber = 4;
+    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto color_ = global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto Color {
       get { return color_; }
@@ -397,6 +954,151 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
         color_ = value;
       }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as ImpactAreaEvaluationResDto);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(ImpactAreaEvaluationResDto other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Id != other.Id) return false;
+      if (Name != other.Name) return false;
+      if (ImpactLevel != other.ImpactLevel) return false;
+      if (Color != other.Color) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Id.Length != 0) hash ^= Id.GetHashCode();
+      if (Name.Length != 0) hash ^= Name.GetHashCode();
+      if (ImpactLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.ImpactAssessmentLevelProto.Unset) hash ^= ImpactLevel.GetHashCode();
+      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) hash ^= Color.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Id.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Id);
+      }
+      if (Name.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(Name);
+      }
+      if (ImpactLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.ImpactAssessmentLevelProto.Unset) {
+        output.WriteRawTag(24);
+        output.WriteEnum((int) ImpactLevel);
+      }
+      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) {
+        output.WriteRawTag(32);
+        output.WriteEnum((int) Color);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (Id.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+      }
+      if (Name.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
+      }
+      if (ImpactLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.ImpactAssessmentLevelProto.Unset) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ImpactLevel);
+      }
+      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Color);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(ImpactAreaEvaluationResDto other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Id.Length != 0) {
+        Id = other.Id;
+      }
+      if (other.Name.Length != 0) {
+        Name = other.Name;
+      }
+      if (other.ImpactLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.ImpactAssessmentLevelProto.Unset) {
+        ImpactLevel = other.ImpactLevel;
+      }
+      if (other.Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) {
+        Color = other.Color;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            Id = input.ReadString();
+            break;
+          }
+          case 18: {
+            Name = input.ReadString();
+            break;
+          }
+          case 24: {
+            ImpactLevel = (global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.ImpactAssessmentLevelProto) input.ReadEnum();
+            break;
+          }
+          case 32: {
+            Color = (global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    }
+
   }
   /// <summary>
   ///高级CAPEX评估结果DTO
@@ -405,8 +1107,49 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
   public sealed partial class AdvancedCapexEvaluationResDto : pb::IMessage<AdvancedCapexEvaluationResDto>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<AdvancedCapexEvaluationResDto> _parser = new pb::MessageParser<AdvancedCapexEvaluationResDto>(() => new AdvancedCapexEvaluationResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<AdvancedCapexEvaluationResDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureV1DtosReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AdvancedCapexEvaluationResDto() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AdvancedCapexEvaluationResDto(AdvancedCapexEvaluationResDto other) : this() {
+      headlineSensitivityAnalysis_ = other.headlineSensitivityAnalysis_ != null ? other.headlineSensitivityAnalysis_.Clone() : null;
+      headlineScenarioAnalysis_ = other.headlineScenarioAnalysis_ != null ? other.headlineScenarioAnalysis_.Clone() : null;
+      sensitivityAnalyses_ = other.sensitivityAnalyses_.Clone();
+      scenarioAnalyses_ = other.scenarioAnalyses_.Clone();
+      financialEvaluationSummary_ = other.financialEvaluationSummary_.Clone();
+      esgImpacts_ = other.esgImpacts_.Clone();
+      operationalImpacts_ = other.operationalImpacts_.Clone();
+      riskAssessments_ = other.riskAssessments_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AdvancedCapexEvaluationResDto Clone() {
+      return new AdvancedCapexEvaluationResDto(this);
+    }
+
     /// <summary>Field number for the "headlineSensitivityAnalysis" field.</summary>
     public const int HeadlineSensitivityAnalysisFieldNumber = 1;
+    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.AdvancedCapexEvaluationCaseResDto headlineSensitivityAnalysis_;
     /// <summary>
     ///Sensitivity Analysis 的头号下钻
     /// </summary>
@@ -421,6 +1164,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "headlineScenarioAnalysis" field.</summary>
     public const int HeadlineScenarioAnalysisFieldNumber = 2;
+    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.AdvancedCapexEvaluationCaseResDto headlineScenarioAnalysis_;
     /// <summary>
     ///Scenario Analysis 的头号下钻
     /// </summary>
@@ -517,6 +1261,184 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
       get { return riskAssessments_; }
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as AdvancedCapexEvaluationResDto);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(AdvancedCapexEvaluationResDto other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(HeadlineSensitivityAnalysis, other.HeadlineSensitivityAnalysis)) return false;
+      if (!object.Equals(HeadlineScenarioAnalysis, other.HeadlineScenarioAnalysis)) return false;
+      if(!sensitivityAnalyses_.Equals(other.sensitivityAnalyses_)) return false;
+      if(!scenarioAnalyses_.Equals(other.scenarioAnalyses_)) return false;
+      if(!financialEvaluationSummary_.Equals(other.financialEvaluationSummary_)) return false;
+      if(!esgImpacts_.Equals(other.esgImpacts_)) return false;
+      if(!operationalImpacts_.Equals(other.operationalImpacts_)) return false;
+      if(!riskAssessments_.Equals(other.riskAssessments_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (headlineSensitivityAnalysis_ != null) hash ^= HeadlineSensitivityAnalysis.GetHashCode();
+      if (headlineScenarioAnalysis_ != null) hash ^= HeadlineScenarioAnalysis.GetHashCode();
+      hash ^= sensitivityAnalyses_.GetHashCode();
+      hash ^= scenarioAnalyses_.GetHashCode();
+      hash ^= financialEvaluationSummary_.GetHashCode();
+      hash ^= esgImpacts_.GetHashCode();
+      hash ^= operationalImpacts_.GetHashCode();
+      hash ^= riskAssessments_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (headlineSensitivityAnalysis_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(HeadlineSensitivityAnalysis);
+      }
+      if (headlineScenarioAnalysis_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(HeadlineScenarioAnalysis);
+      }
+      sensitivityAnalyses_.WriteTo(ref output, _repeated_sensitivityAnalyses_codec);
+      scenarioAnalyses_.WriteTo(ref output, _repeated_scenarioAnalyses_codec);
+      financialEvaluationSummary_.WriteTo(ref output, _repeated_financialEvaluationSummary_codec);
+      esgImpacts_.WriteTo(ref output, _repeated_esgImpacts_codec);
+      operationalImpacts_.WriteTo(ref output, _repeated_operationalImpacts_codec);
+      riskAssessments_.WriteTo(ref output, _repeated_riskAssessments_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (headlineSensitivityAnalysis_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(HeadlineSensitivityAnalysis);
+      }
+      if (headlineScenarioAnalysis_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(HeadlineScenarioAnalysis);
+      }
+      size += sensitivityAnalyses_.CalculateSize(_repeated_sensitivityAnalyses_codec);
+      size += scenarioAnalyses_.CalculateSize(_repeated_scenarioAnalyses_codec);
+      size += financialEvaluationSummary_.CalculateSize(_repeated_financialEvaluationSummary_codec);
+      size += esgImpacts_.CalculateSize(_repeated_esgImpacts_codec);
+      size += operationalImpacts_.CalculateSize(_repeated_operationalImpacts_codec);
+      size += riskAssessments_.CalculateSize(_repeated_riskAssessments_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(AdvancedCapexEvaluationResDto other) {
+      if (other == null) {
+        return;
+      }
+      if (other.headlineSensitivityAnalysis_ != null) {
+        if (headlineSensitivityAnalysis_ == null) {
+          HeadlineSensitivityAnalysis = new global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.AdvancedCapexEvaluationCaseResDto();
+        }
+        HeadlineSensitivityAnalysis.MergeFrom(other.HeadlineSensitivityAnalysis);
+      }
+      if (other.headlineScenarioAnalysis_ != null) {
+        if (headlineScenarioAnalysis_ == null) {
+          HeadlineScenarioAnalysis = new global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.AdvancedCapexEvaluationCaseResDto();
+        }
+        HeadlineScenarioAnalysis.MergeFrom(other.HeadlineScenarioAnalysis);
+      }
+      sensitivityAnalyses_.Add(other.sensitivityAnalyses_);
+      scenarioAnalyses_.Add(other.scenarioAnalyses_);
+      financialEvaluationSummary_.Add(other.financialEvaluationSummary_);
+      esgImpacts_.Add(other.esgImpacts_);
+      operationalImpacts_.Add(other.operationalImpacts_);
+      riskAssessments_.Add(other.riskAssessments_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (headlineSensitivityAnalysis_ == null) {
+              HeadlineSensitivityAnalysis = new global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.AdvancedCapexEvaluationCaseResDto();
+            }
+            input.ReadMessage(HeadlineSensitivityAnalysis);
+            break;
+          }
+          case 18: {
+            if (headlineScenarioAnalysis_ == null) {
+              HeadlineScenarioAnalysis = new global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.AdvancedCapexEvaluationCaseResDto();
+            }
+            input.ReadMessage(HeadlineScenarioAnalysis);
+            break;
+          }
+          case 26: {
+            sensitivityAnalyses_.AddEntriesFrom(ref input, _repeated_sensitivityAnalyses_codec);
+            break;
+          }
+          case 34: {
+            scenarioAnalyses_.AddEntriesFrom(ref input, _repeated_scenarioAnalyses_codec);
+            break;
+          }
+          case 42: {
+            financialEvaluationSummary_.AddEntriesFrom(ref input, _repeated_financialEvaluationSummary_codec);
+            break;
+          }
+          case 50: {
+            esgImpacts_.AddEntriesFrom(ref input, _repeated_esgImpacts_codec);
+            break;
+          }
+          case 58: {
+            operationalImpacts_.AddEntriesFrom(ref input, _repeated_operationalImpacts_codec);
+            break;
+          }
+          case 66: {
+            riskAssessments_.AddEntriesFrom(ref input, _repeated_riskAssessments_codec);
+            break;
+          }
+        }
+      }
+    }
+
   }
   /// <summary>
   ///CAPEX 下拉通用选项项（CAPEX/Opex 通用）
@@ -525,8 +1447,46 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
   public sealed partial class CommonExpenditureDropdownItemResDto : pb::IMessage<CommonExpenditureDropdownItemResDto>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<CommonExpenditureDropdownItemResDto> _parser = new pb::MessageParser<CommonExpenditureDropdownItemResDto>(() => new CommonExpenditureDropdownItemResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CommonExpenditureDropdownItemResDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureV1DtosReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CommonExpenditureDropdownItemResDto() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CommonExpenditureDropdownItemResDto(CommonExpenditureDropdownItemResDto other) : this() {
+      id_ = other.id_;
+      text_ = other.text_;
+      canSelect_ = other.canSelect_;
+      SelectionBanReasonMessage = other.SelectionBanReasonMessage;
+      moreFields_ = other.moreFields_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CommonExpenditureDropdownItemResDto Clone() {
+      return new CommonExpenditureDropdownItemResDto(this);
+    }
+
     /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
+    private string id_ = "";
     /// <summary>
     ///唯一标识
     /// </summary>
@@ -539,6 +1499,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 2;
+    private string text_ = "";
     /// <summary>
     ///显示文本
     /// </summary>
@@ -552,6 +1513,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "canSelect" field.</summary>
     public const int CanSelectFieldNumber = 3;
+    private bool canSelect_;
     /// <summary>
     ///是否可点击选择
     /// </summary>
@@ -566,16 +1528,15 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "selectionBanReasonMessage" field.</summary>
     public const int SelectionBanReasonMessageFieldNumber = 4;
-    private readonly static pb::StringValue SelectionBanReasonMessageDefaultValue = new pb::StringValue();
-
-    private pb::StringValue selectionBanReasonMessage_;
+    private static readonly pb::FieldCodec<string> _single_selectionBanReasonMessage_codec = pb::FieldCodec.ForClassWrapper<string>(34);
+    private string selectionBanReasonMessage_;
     /// <summary>
     ///禁用时原因
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Valid")]
-    public pb::StringValue SelectionBanReasonMessage {
-      get { return selectionBanReasonMessage_ ?? SelectionBanReasonMessageDefaultValue; }
+    public string SelectionBanReasonMessage {
+      get { return selectionBanReasonMessage_; }
       set {
         selectionBanReasonMessage_ = value;
       }
@@ -592,6 +1553,163 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
       get { return moreFields_; }
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as CommonExpenditureDropdownItemResDto);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(CommonExpenditureDropdownItemResDto other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Id != other.Id) return false;
+      if (Text != other.Text) return false;
+      if (CanSelect != other.CanSelect) return false;
+      if (SelectionBanReasonMessage != other.SelectionBanReasonMessage) return false;
+      if (!MoreFields.Equals(other.MoreFields)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Id.Length != 0) hash ^= Id.GetHashCode();
+      if (Text.Length != 0) hash ^= Text.GetHashCode();
+      if (CanSelect != false) hash ^= CanSelect.GetHashCode();
+      if (selectionBanReasonMessage_ != null) hash ^= SelectionBanReasonMessage.GetHashCode();
+      hash ^= MoreFields.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Id.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Id);
+      }
+      if (Text.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(Text);
+      }
+      if (CanSelect != false) {
+        output.WriteRawTag(24);
+        output.WriteBool(CanSelect);
+      }
+      if (selectionBanReasonMessage_ != null) {
+        _single_selectionBanReasonMessage_codec.WriteTagAndValue(ref output, SelectionBanReasonMessage);
+      }
+      moreFields_.WriteTo(ref output, _map_moreFields_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (Id.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+      }
+      if (Text.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Text);
+      }
+      if (CanSelect != false) {
+        size += 1 + 1;
+      }
+      if (selectionBanReasonMessage_ != null) {
+        size += _single_selectionBanReasonMessage_codec.CalculateSizeWithTag(SelectionBanReasonMessage);
+      }
+      size += moreFields_.CalculateSize(_map_moreFields_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(CommonExpenditureDropdownItemResDto other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Id.Length != 0) {
+        Id = other.Id;
+      }
+      if (other.Text.Length != 0) {
+        Text = other.Text;
+      }
+      if (other.CanSelect != false) {
+        CanSelect = other.CanSelect;
+      }
+      if (other.selectionBanReasonMessage_ != null) {
+        if (selectionBanReasonMessage_ == null || other.SelectionBanReasonMessage != "") {
+          SelectionBanReasonMessage = other.SelectionBanReasonMessage;
+        }
+      }
+      moreFields_.MergeFrom(other.moreFields_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            Id = input.ReadString();
+            break;
+          }
+          case 18: {
+            Text = input.ReadString();
+            break;
+          }
+          case 24: {
+            CanSelect = input.ReadBool();
+            break;
+          }
+          case 34: {
+            string value = _single_selectionBanReasonMessage_codec.Read(ref input);
+            if (selectionBanReasonMessage_ == null || value != "") {
+              SelectionBanReasonMessage = value;
+            }
+            break;
+          }
+          case 42: {
+            moreFields_.AddEntriesFrom(ref input, _map_moreFields_codec);
+            break;
+          }
+        }
+      }
+    }
+
   }
   /// <summary>
   ///下拉选项接口
@@ -600,6 +1718,39 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
   public sealed partial class CommonExpenditureDropdownResDto : pb::IMessage<CommonExpenditureDropdownResDto>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<CommonExpenditureDropdownResDto> _parser = new pb::MessageParser<CommonExpenditureDropdownResDto>(() => new CommonExpenditureDropdownResDto());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CommonExpenditureDropdownResDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureV1DtosReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CommonExpenditureDropdownResDto() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CommonExpenditureDropdownResDto(CommonExpenditureDropdownResDto other) : this() {
+      items_ = other.items_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CommonExpenditureDropdownResDto Clone() {
+      return new CommonExpenditureDropdownResDto(this);
+    }
+
     /// <summary>Field number for the "items" field.</summary>
     public const int ItemsFieldNumber = 1;
     private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureDropdownItemResDto> _repeated_items_codec
@@ -613,6 +1764,96 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
     public pbc::RepeatedField<global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureDropdownItemResDto> Items {
       get { return items_; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as CommonExpenditureDropdownResDto);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(CommonExpenditureDropdownResDto other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!items_.Equals(other.items_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= items_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      items_.WriteTo(ref output, _repeated_items_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      size += items_.CalculateSize(_repeated_items_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(CommonExpenditureDropdownResDto other) {
+      if (other == null) {
+        return;
+      }
+      items_.Add(other.items_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            items_.AddEntriesFrom(ref input, _repeated_items_codec);
+            break;
+          }
+        }
+      }
+    }
+
   }
   /// <summary>
   ///统一包装消息体
@@ -621,8 +1862,45 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
   public sealed partial class CommonExpenditureDropdownResDtoMessage : pb::IMessage<CommonExpenditureDropdownResDtoMessage>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<CommonExpenditureDropdownResDtoMessage> _parser = new pb::MessageParser<CommonExpenditureDropdownResDtoMessage>(() => new CommonExpenditureDropdownResDtoMessage());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CommonExpenditureDropdownResDtoMessage> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureV1DtosReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CommonExpenditureDropdownResDtoMessage() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CommonExpenditureDropdownResDtoMessage(CommonExpenditureDropdownResDtoMessage other) : this() {
+      status_ = other.status_;
+      Title = other.Title;
+      errors_ = other.errors_.Clone();
+      data_ = other.data_ != null ? other.data_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CommonExpenditureDropdownResDtoMessage Clone() {
+      return new CommonExpenditureDropdownResDtoMessage(this);
+    }
+
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 1;
+    private int status_;
     /// <summary>
     ///业务状态码（0=成功）
     /// </summary>
@@ -637,16 +1915,15 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 2;
-    private readonly static pb::StringValue TitleDefaultValue = new pb::StringValue();
-
-    private pb::StringValue title_;
+    private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
+    private string title_;
     /// <summary>
     ///提示标题
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Valid")]
-    public pb::StringValue Title {
-      get { return title_ ?? TitleDefaultValue; }
+    public string Title {
+      get { return title_; }
       set {
         title_ = value;
       }
@@ -681,6 +1958,154 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
         data_ = value;
       }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as CommonExpenditureDropdownResDtoMessage);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(CommonExpenditureDropdownResDtoMessage other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Status != other.Status) return false;
+      if (Title != other.Title) return false;
+      if (!Errors.Equals(other.Errors)) return false;
+      if (!object.Equals(Data, other.Data)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Status != 0) hash ^= Status.GetHashCode();
+      if (title_ != null) hash ^= Title.GetHashCode();
+      hash ^= Errors.GetHashCode();
+      if (data_ != null) hash ^= Data.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Status != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(Status);
+      }
+      if (title_ != null) {
+        _single_title_codec.WriteTagAndValue(ref output, Title);
+      }
+      errors_.WriteTo(ref output, _map_errors_codec);
+      if (data_ != null) {
+        output.WriteRawTag(34);
+        output.WriteMessage(Data);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (Status != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+      }
+      if (title_ != null) {
+        size += _single_title_codec.CalculateSizeWithTag(Title);
+      }
+      size += errors_.CalculateSize(_map_errors_codec);
+      if (data_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(CommonExpenditureDropdownResDtoMessage other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Status != 0) {
+        Status = other.Status;
+      }
+      if (other.title_ != null) {
+        if (title_ == null || other.Title != "") {
+          Title = other.Title;
+        }
+      }
+      errors_.MergeFrom(other.errors_);
+      if (other.data_ != null) {
+        if (data_ == null) {
+          Data = new global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureDropdownResDto();
+        }
+        Data.MergeFrom(other.Data);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            Status = input.ReadInt32();
+            break;
+          }
+          case 18: {
+            string value = _single_title_codec.Read(ref input);
+            if (title_ == null || value != "") {
+              Title = value;
+            }
+            break;
+          }
+          case 26: {
+            errors_.AddEntriesFrom(ref input, _map_errors_codec);
+            break;
+          }
+          case 34: {
+            if (data_ == null) {
+              Data = new global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureDropdownResDto();
+            }
+            input.ReadMessage(Data);
+            break;
+          }
+        }
+      }
+    }
+
   }
   /// <summary>
   ///CapEx按钮状态
@@ -689,8 +2114,43 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
   public sealed partial class CapexButtonStatus : pb::IMessage<CapexButtonStatus>
       , pb::IBufferMessage
   {
+    private static readonly pb::MessageParser<CapexButtonStatus> _parser = new pb::MessageParser<CapexButtonStatus>(() => new CapexButtonStatus());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CapexButtonStatus> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureV1DtosReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CapexButtonStatus() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CapexButtonStatus(CapexButtonStatus other) : this() {
+      status_ = other.status_;
+      Reason = other.Reason;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CapexButtonStatus Clone() {
+      return new CapexButtonStatus(this);
+    }
+
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 1;
+    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CapexButtonStatusEnum status_ = global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CapexButtonStatusEnum.Regular;
     /// <summary>
     ///按钮状态
     /// </summary>
@@ -703,17 +2163,132 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "reason" field.</summary>
     public const int ReasonFieldNumber = 2;
-    private readonly static pb::StringValue ReasonDefaultValue = new pb::StringValue();
-
-    private pb::StringValue reason_;
+    private static readonly pb::FieldCodec<string> _single_reason_codec = pb::FieldCodec.ForClassWrapper<string>(18);
+    private string reason_;
     /// <summary>
     ///原因
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pb::StringValue Reason {
-      get { return reason_ ?? ReasonDefaultValue; }
+    public string Reason {
+      get { return reason_; }
       set {
         reason_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as CapexButtonStatus);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(CapexButtonStatus other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Status != other.Status) return false;
+      if (Reason != other.Reason) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Status != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CapexButtonStatusEnum.Regular) hash ^= Status.GetHashCode();
+      if (reason_ != null) hash ^= Reason.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Status != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CapexButtonStatusEnum.Regular) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) Status);
+      }
+      if (reason_ != null) {
+        _single_reason_codec.WriteTagAndValue(ref output, Reason);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (Status != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CapexButtonStatusEnum.Regular) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
+      }
+      if (reason_ != null) {
+        size += _single_reason_codec.CalculateSizeWithTag(Reason);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(CapexButtonStatus other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Status != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CapexButtonStatusEnum.Regular) {
+        Status = other.Status;
+      }
+      if (other.reason_ != null) {
+        if (reason_ == null || other.Reason != "") {
+          Reason = other.Reason;
+        }
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            Status = (global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CapexButtonStatusEnum) input.ReadEnum();
+            break;
+          }
+          case 18: {
+            string value = _single_reason_codec.Read(ref input);
+            if (reason_ == null || value != "") {
+              Reason = value;
+            }
+            break;
+          }
+        }
       }
     }
 
