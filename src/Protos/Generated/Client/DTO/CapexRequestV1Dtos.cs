@@ -229,7 +229,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "PriorityLevel" field.</summary>
     public const int PriorityLevelFieldNumber = 15;
-    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXRequestPriorityLevel_Enum priorityLevel_ = global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXRequestPriorityLevel_Enum.NonPriority;
+    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXRequestPriorityLevel_Enum priorityLevel_ = global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXRequestPriorityLevel_Enum.CapexRequestPriorityLevelUnknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXRequestPriorityLevel_Enum PriorityLevel {
       get { return priorityLevel_; }
@@ -307,7 +307,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "LastApprovalType" field.</summary>
     public const int LastApprovalTypeFieldNumber = 22;
-    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXApprovalRequestType_Enum lastApprovalType_ = global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXApprovalRequestType_Enum.CAPEX_SUBMIT_REQUEST;
+    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXApprovalRequestType_Enum lastApprovalType_ = global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXApprovalRequestType_Enum.CapexApprovalRequestTypeUnknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXApprovalRequestType_Enum LastApprovalType {
       get { return lastApprovalType_; }
@@ -454,14 +454,14 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
       if (departmentId_ != null) hash ^= DepartmentId.GetHashCode();
       if (departmentName_ != null) hash ^= DepartmentName.GetHashCode();
       if (IsAOP != false) hash ^= IsAOP.GetHashCode();
-      if (PriorityLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXRequestPriorityLevel_Enum.NonPriority) hash ^= PriorityLevel.GetHashCode();
+      if (PriorityLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXRequestPriorityLevel_Enum.CapexRequestPriorityLevelUnknown) hash ^= PriorityLevel.GetHashCode();
       if (RequiresROIAnalysis != false) hash ^= RequiresROIAnalysis.GetHashCode();
       if (IsITAsset != false) hash ^= IsITAsset.GetHashCode();
       if (startingDate_ != null) hash ^= StartingDate.GetHashCode();
       if (endDate_ != null) hash ^= EndDate.GetHashCode();
       if (ExceedDays != 0) hash ^= ExceedDays.GetHashCode();
       if (lastApprovalInstanceId_ != null) hash ^= LastApprovalInstanceId.GetHashCode();
-      if (LastApprovalType != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXApprovalRequestType_Enum.CAPEX_SUBMIT_REQUEST) hash ^= LastApprovalType.GetHashCode();
+      if (LastApprovalType != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXApprovalRequestType_Enum.CapexApprovalRequestTypeUnknown) hash ^= LastApprovalType.GetHashCode();
       hash ^= attachments_.GetHashCode();
       if (editBtnStatus_ != null) hash ^= EditBtnStatus.GetHashCode();
       if (deleteBtnStatus_ != null) hash ^= DeleteBtnStatus.GetHashCode();
@@ -539,7 +539,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
         output.WriteRawTag(112);
         output.WriteBool(IsAOP);
       }
-      if (PriorityLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXRequestPriorityLevel_Enum.NonPriority) {
+      if (PriorityLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXRequestPriorityLevel_Enum.CapexRequestPriorityLevelUnknown) {
         output.WriteRawTag(120);
         output.WriteEnum((int) PriorityLevel);
       }
@@ -566,7 +566,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
       if (lastApprovalInstanceId_ != null) {
         _single_lastApprovalInstanceId_codec.WriteTagAndValue(ref output, LastApprovalInstanceId);
       }
-      if (LastApprovalType != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXApprovalRequestType_Enum.CAPEX_SUBMIT_REQUEST) {
+      if (LastApprovalType != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXApprovalRequestType_Enum.CapexApprovalRequestTypeUnknown) {
         output.WriteRawTag(176, 1);
         output.WriteEnum((int) LastApprovalType);
       }
@@ -645,7 +645,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
       if (IsAOP != false) {
         size += 1 + 1;
       }
-      if (PriorityLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXRequestPriorityLevel_Enum.NonPriority) {
+      if (PriorityLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXRequestPriorityLevel_Enum.CapexRequestPriorityLevelUnknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PriorityLevel);
       }
       if (RequiresROIAnalysis != false) {
@@ -666,7 +666,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
       if (lastApprovalInstanceId_ != null) {
         size += _single_lastApprovalInstanceId_codec.CalculateSizeWithTag(LastApprovalInstanceId);
       }
-      if (LastApprovalType != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXApprovalRequestType_Enum.CAPEX_SUBMIT_REQUEST) {
+      if (LastApprovalType != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXApprovalRequestType_Enum.CapexApprovalRequestTypeUnknown) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) LastApprovalType);
       }
       size += attachments_.CalculateSize(_repeated_attachments_codec);
@@ -747,7 +747,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
       if (other.IsAOP != false) {
         IsAOP = other.IsAOP;
       }
-      if (other.PriorityLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXRequestPriorityLevel_Enum.NonPriority) {
+      if (other.PriorityLevel != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXRequestPriorityLevel_Enum.CapexRequestPriorityLevelUnknown) {
         PriorityLevel = other.PriorityLevel;
       }
       if (other.RequiresROIAnalysis != false) {
@@ -776,7 +776,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
           LastApprovalInstanceId = other.LastApprovalInstanceId;
         }
       }
-      if (other.LastApprovalType != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXApprovalRequestType_Enum.CAPEX_SUBMIT_REQUEST) {
+      if (other.LastApprovalType != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CAPEXApprovalRequestType_Enum.CapexApprovalRequestTypeUnknown) {
         LastApprovalType = other.LastApprovalType;
       }
       attachments_.Add(other.attachments_);
