@@ -141,7 +141,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "MetricUnit" field.</summary>
     public const int MetricUnitFieldNumber = 17;
-    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.FinancialMetricDataTypeProto metricUnit_ = global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.FinancialMetricDataTypeProto.Monetary;
+    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.FinancialMetricDataTypeProto metricUnit_ = global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.FinancialMetricDataTypeProto.Unset;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.FinancialMetricDataTypeProto MetricUnit {
       get { return metricUnit_; }
@@ -185,7 +185,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "Color" field.</summary>
     public const int ColorFieldNumber = 7;
-    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto color_ = global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.NoneColor;
+    private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto color_ = global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto Color {
       get { return color_; }
@@ -292,11 +292,11 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
       if (benchmarkTo_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(BenchmarkTo);
       if (BenchmarkStatement.Length != 0) hash ^= BenchmarkStatement.GetHashCode();
       if (MetricValue != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(MetricValue);
-      if (MetricUnit != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.FinancialMetricDataTypeProto.Monetary) hash ^= MetricUnit.GetHashCode();
+      if (MetricUnit != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.FinancialMetricDataTypeProto.Unset) hash ^= MetricUnit.GetHashCode();
       if (Score != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Score);
       if (Weight != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Weight);
       if (Decision.Length != 0) hash ^= Decision.GetHashCode();
-      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.NoneColor) hash ^= Color.GetHashCode();
+      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) hash ^= Color.GetHashCode();
       if (DisplayOrder != 0) hash ^= DisplayOrder.GetHashCode();
       if (scoreClassificationId_ != null) hash ^= ScoreClassificationId.GetHashCode();
       if (scoreClassificationFrom_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(ScoreClassificationFrom);
@@ -343,7 +343,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
         output.WriteRawTag(50);
         output.WriteString(Decision);
       }
-      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.NoneColor) {
+      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) {
         output.WriteRawTag(56);
         output.WriteEnum((int) Color);
       }
@@ -377,7 +377,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
         output.WriteRawTag(129, 1);
         output.WriteDouble(MetricValue);
       }
-      if (MetricUnit != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.FinancialMetricDataTypeProto.Monetary) {
+      if (MetricUnit != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.FinancialMetricDataTypeProto.Unset) {
         output.WriteRawTag(136, 1);
         output.WriteEnum((int) MetricUnit);
       }
@@ -410,7 +410,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
       if (MetricValue != 0D) {
         size += 2 + 8;
       }
-      if (MetricUnit != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.FinancialMetricDataTypeProto.Monetary) {
+      if (MetricUnit != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.FinancialMetricDataTypeProto.Unset) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) MetricUnit);
       }
       if (Score != 0D) {
@@ -422,7 +422,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
       if (Decision.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Decision);
       }
-      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.NoneColor) {
+      if (Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Color);
       }
       if (DisplayOrder != 0) {
@@ -478,7 +478,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
       if (other.MetricValue != 0D) {
         MetricValue = other.MetricValue;
       }
-      if (other.MetricUnit != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.FinancialMetricDataTypeProto.Monetary) {
+      if (other.MetricUnit != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.FinancialMetricDataTypeProto.Unset) {
         MetricUnit = other.MetricUnit;
       }
       if (other.Score != 0D) {
@@ -490,7 +490,7 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
       if (other.Decision.Length != 0) {
         Decision = other.Decision;
       }
-      if (other.Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.NoneColor) {
+      if (other.Color != global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.EvaluationColorProto.Regular) {
         Color = other.Color;
       }
       if (other.DisplayOrder != 0) {
