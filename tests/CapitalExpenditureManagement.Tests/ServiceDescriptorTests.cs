@@ -13,7 +13,7 @@ public class ServiceDescriptorTests
             .Select(t => (FileDescriptor)t.GetProperty("Descriptor").GetValue(null))
             .ToList();
         var services = files.SelectMany(f => f.Services).ToList();
-        Assert.Equal(25, services.Count);
+        Assert.Equal(26, services.Count);
         Assert.All(services.SelectMany(s => s.Methods), m => Assert.NotNull(m.InputType.Parser));
         Assert.All(services.SelectMany(s => s.Methods), m => Assert.NotNull(m.OutputType.Parser));
 
