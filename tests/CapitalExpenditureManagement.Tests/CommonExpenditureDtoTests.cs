@@ -33,6 +33,15 @@ public class CommonExpenditureDtoTests
     }
 
     [Fact]
+    public void UnsetDataIsNotSharedBetweenMessages()
+    {
+        new CommonExpenditureDropdownResDtoMessage().Data?.Items.Add(new CommonExpenditureDropdownItemResDto { Id = "1" });
+        var unset = new CommonExpenditureDropdownResDtoMessage { Status = 1 };
+        Assert.Null(unset.Data);
+        Assert.DoesNotContain("data", JsonFormatter.Default.Format(unset));
+    }
+
+    [Fact]
     public void UnsetWrapperStaysUnsetWhileEmptyStaysEmpty()
     {
         var unset = new CapexButtonStatus { Status = CapexButtonStatusEnum.Disabled };

@@ -1945,15 +1945,13 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
     /// <summary>Field number for the "data" field.</summary>
     public const int DataFieldNumber = 4;
-    private readonly static global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureDropdownResDto DataDefaultValue = new global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureDropdownResDto();
-
     private global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureDropdownResDto data_;
     /// <summary>
     ///业务数据
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO.CommonExpenditureDropdownResDto Data {
-      get { return data_ ?? DataDefaultValue; }
+      get { return data_; }
       set {
         data_ = value;
       }
