@@ -1,4 +1,4 @@
-#pragma warning disable 0612, 1591, 8981, CS0612, CS1570
+#pragma warning disable 0612, 1591, 8981, CS1570
 #region Designer generated code
 
 using pb = global::Google.Protobuf;

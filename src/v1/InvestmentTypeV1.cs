@@ -7,8 +7,8 @@ namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1;
 
 public static class InvestmentTypeV1Reflection
 {
-    private static Google.Protobuf.Reflection.FileDescriptor? descriptor;
-    public static Google.Protobuf.Reflection.FileDescriptor Descriptor => descriptor!;
+    private static Google.Protobuf.Reflection.FileDescriptor descriptor;
+    public static Google.Protobuf.Reflection.FileDescriptor Descriptor => descriptor;
 
     static InvestmentTypeV1Reflection()
     {

@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-using scins = global::System.Collections.Immutable;
 namespace App.Grpc.Protobuf.CapitalExpenditureManagement.v1.DTO {
 
   #region Enums
